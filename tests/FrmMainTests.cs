@@ -1,0 +1,146 @@
+using System;
+using System.Globalization;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace AddItUp.Tests
+{
+    /// <summary>
+    /// Drives the main window as Program.Main creates it, through its designer-named controls.
+    /// </summary>
+    public class FrmMainTests : IDisposable
+    {
+        private readonly CultureInfo savedCulture = Thread.CurrentThread.CurrentCulture;
+        private frmMain form;
+
+        private frmMain Open(string culture = "")
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+            form = new frmMain();
+            form.Show();
+            return form;
+        }
+
+        private Control Find(string name)
+        {
+            return form.Controls.Find(name, true)[0];
+        }
+
+        private void Type(string name, string text)
+        {
+            Find(name).Text = text;
+        }
+
+        private string Text(string name)
+        {
+            return Find(name).Text;
+        }
+
+        private void Click(string name)
+        {
+            ((Button)Find(name)).PerformClick();
+        }
+
+        public void Dispose()
+        {
+            form.Close();
+            form.Dispose();
+            Thread.CurrentThread.CurrentCulture = savedCulture;
+        }
+
+        [Fact]
+        public void LoadShowsTheCurrentCulturesSeparators()
+        {
+            Open("de-DE");
+            Assert.Equal(",", Text("txtDecimalSeparator"));
+            Assert.Equal(".", Text("txtGroupSeparator"));
+        }
+
+        [Fact]
+        public void InputIsSummedAndBadLinesAreReported()
+        {
+            Open();
+            Type("richTextBox1", "1.5\n\n2.25\nabc\n3");
+            Assert.Equal("6.75", Text("txtResult"));
+            Assert.Equal("6.75", Text("txtResultDecimal"));
+            Assert.Equal("6", Text("txtResultInteger"));
+            Assert.Equal("0.75", Text("txtResultFraction"));
+            Assert.Equal("0.75", Text("txtResultFractionDecimal"));
+            Assert.EndsWith(" on line 3" + Environment.NewLine, Text("richTextBox2"));
+        }
+
+        [Fact]
+        public void SeparatorsAreUsedFallBackWhenEmptyAndSwitch()
+        {
+            Open();
+            Type("txtDecimalSeparator", ",");
+            Type("txtGroupSeparator", ".");
+            Type("richTextBox1", "1.234,5");
+            Assert.Equal("1234.5", Text("txtResult"));
+            Assert.Equal("1234.5", Text("txtResultDecimal"));
+
+            Click("btnSwitch");
+            Assert.Equal(".", Text("txtDecimalSeparator"));
+            Assert.Equal(",", Text("txtGroupSeparator"));
+            Assert.Equal("1.2345", Text("txtResult"));
+
+            Type("txtDecimalSeparator", "");
+            Type("txtGroupSeparator", "");
+            Type("richTextBox1", "1,234.5");
+            Assert.Equal("1234.5", Text("txtResult"));
+        }
+
+        [Fact]
+        public void EachCopyButtonCopiesItsBox()
+        {
+            Open();
+            Type("richTextBox1", "12.5");
+            var copies = new[]
+            {
+                new[] { "btnCopyResult", "txtResult", "Copied result to Clipboard" },
+                new[] { "btnCopyResultDecimal", "txtResultDecimal", "Copied result to Clipboard" },
+                new[] { "btnCopyInteger", "txtResultInteger", "Copied integer result to Clipboard" },
+                new[] { "btnCopyFraction", "txtResultFraction", "Copied fractional result to Clipboard" },
+                new[] { "btnResultFractionDecimal", "txtResultFractionDecimal", "Copied fractional result to Clipboard" },
+            };
+            foreach (var copy in copies)
+            {
+                Clipboard.Clear();
+                Click(copy[0]);
+                Assert.Equal(Text(copy[1]), Clipboard.GetText());
+                Assert.Equal(copy[2] + Environment.NewLine, Text("richTextBox2"));
+            }
+        }
+
+        [Fact]
+        public void ClearButtonsEmptyInputAndMessages()
+        {
+            Open();
+            Type("richTextBox1", "5.5\nabc");
+            Click("btnClearInput");
+            Assert.Equal("", Text("richTextBox1"));
+            Assert.Equal("0", Text("txtResult"));
+            Assert.Equal("0", Text("txtResultInteger"));
+
+            Type("richTextBox2", "note");
+            Click("btnClearMessages");
+            Assert.Equal("", Text("richTextBox2"));
+        }
+
+        [Fact]
+        public void TotalsBeyondInt64AndNegativeTotals()
+        {
+            Open();
+            Type("richTextBox1", "100000000000000000000");
+            Assert.Equal("Too big to calculate!", Text("txtResultInteger"));
+            Assert.Equal("Too big to calculate!", Text("txtResultFraction"));
+            Assert.Equal("Too big to calculate!", Text("txtResultFractionDecimal"));
+
+            Type("richTextBox1", "-2.5");
+            Assert.Equal("-3", Text("txtResultInteger"));
+            Assert.Equal("0.5", Text("txtResultFraction"));
+            Assert.Equal("0.5", Text("txtResultFractionDecimal"));
+        }
+    }
+}
