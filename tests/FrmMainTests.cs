@@ -14,12 +14,11 @@ namespace AddItUp.Tests
         private readonly CultureInfo savedCulture = Thread.CurrentThread.CurrentCulture;
         private frmMain form;
 
-        private frmMain Open(string culture = "")
+        private void Open(string culture = "")
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
             form = new frmMain();
             form.Show();
-            return form;
         }
 
         private Control Find(string name)
