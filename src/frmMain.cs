@@ -48,12 +48,12 @@ namespace AddItUp
 
                     foreach (string ln in lines)
                     {
+                        // Counts every line, blank ones too, so the number reported matches the
+                        // input box.
+                        lineNumber++;
                         if (!ln.Equals(string.Empty))
                         {
                             var formattedLine = ln;
-                            // Counts only non-empty lines, so the number reported does not include
-                            // blank lines.
-                            lineNumber++;
                             // Group separators go first. With decimal "," and group "." under a
                             // culture using ".", "1.234,5" becomes "1234,5" and then "1234.5". The
                             // other order would give "12345".
@@ -68,8 +68,8 @@ namespace AddItUp
                             }
                             catch (Exception ex)
                             {
-                                // Only double parse failures are reported, each as the exception
-                                // text followed by " on line N".
+                                // Each failure is reported as the exception text followed by
+                                // " on line N".
                                 myErrors = myErrors + ex.Message + " on line " + lineNumber + Environment.NewLine;
                             }
 
@@ -77,10 +77,15 @@ namespace AddItUp
                             // Convert To Decimal
                             try
                             {
-                                // A line that fails here adds nothing to the decimal total and
-                                // gives no message.
-                                Decimal d = Convert.ToDecimal(formattedLine);
+                                // Exponents are taken as the double parse takes them. A line
+                                // that is not a number was reported above; one beyond the decimal
+                                // range is reported here.
+                                Decimal d = Decimal.Parse(formattedLine, NumberStyles.Number | NumberStyles.AllowExponent);
                                 runningTotalDecimal = runningTotalDecimal + d;
+                            }
+                            catch (OverflowException ex)
+                            {
+                                myErrors = myErrors + ex.Message + " on line " + lineNumber + Environment.NewLine;
                             }
                             catch (Exception)
                             {
@@ -224,7 +229,10 @@ namespace AddItUp
                 Clipboard.SetText(txtResultDecimal.Text);
                 richTextBox2.Text = "Copied result to Clipboard" + Environment.NewLine;
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Could not copy to clipboard because " + ex.Message);
+            }
         }
 
         private void btnResultFractionDecimal_Click(object sender, EventArgs e)
@@ -234,7 +242,10 @@ namespace AddItUp
                 Clipboard.SetText(txtResultFractionDecimal.Text);
                 richTextBox2.Text = "Copied fractional result to Clipboard" + Environment.NewLine;
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Could not copy to clipboard because " + ex.Message);
+            }
         }
     }
 }

@@ -60,13 +60,16 @@ namespace AddItUp.Tests
         public void InputIsSummedAndBadLinesAreReported()
         {
             Open();
-            Type("richTextBox1", "1.5\n\n2.25\nabc\n3");
-            Assert.Equal("6.75", Text("txtResult"));
-            Assert.Equal("6.75", Text("txtResultDecimal"));
-            Assert.Equal("6", Text("txtResultInteger"));
+            Type("richTextBox1", "1.5\n\n2.25\nabc\n3\n1e1");
+            Assert.Equal("16.75", Text("txtResult"));
+            Assert.Equal("16.75", Text("txtResultDecimal"));
+            Assert.Equal("16", Text("txtResultInteger"));
             Assert.Equal("0.75", Text("txtResultFraction"));
             Assert.Equal("0.75", Text("txtResultFractionDecimal"));
-            Assert.EndsWith(" on line 3" + Environment.NewLine, Text("richTextBox2"));
+            Assert.EndsWith(" on line 4" + Environment.NewLine, Text("richTextBox2"));
+
+            Type("richTextBox1", "1e30");
+            Assert.EndsWith(" on line 1" + Environment.NewLine, Text("richTextBox2"));
         }
 
         [Fact]
@@ -110,6 +113,25 @@ namespace AddItUp.Tests
                 Assert.Equal(Text(copy[1]), Clipboard.GetText());
                 Assert.Equal(copy[2] + Environment.NewLine, Text("richTextBox2"));
             }
+
+            // An empty box cannot be copied, and each button says so in a message box.
+            var failures = 0;
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                {
+                    if (open != form) { failures++; open.Close(); return; }
+                }
+            };
+            timer.Start();
+            foreach (var copy in copies)
+            {
+                Type(copy[1], "");
+                Click(copy[0]);
+            }
+            timer.Dispose();
+            Assert.Equal(copies.Length, failures);
         }
 
         [Fact]
