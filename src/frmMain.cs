@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
-using AddItUp.Properties;
 
 namespace AddItUp
 {
@@ -11,7 +10,6 @@ namespace AddItUp
         public frmMain()
         {
             InitializeComponent();
-            Icon = Icon;
         }
 
         private void richTextBox1_TextChanged(object sender, EventArgs e)
