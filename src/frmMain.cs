@@ -42,7 +42,7 @@ namespace AddItUp
 
                     int lineNumber = 0;
                     var existingDecimalSeparator =
-                        System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToString();
+                        CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
 
                     foreach (string ln in lines)
                     {
@@ -126,9 +126,9 @@ namespace AddItUp
         {
             // Display the Current Settings For Decimal and Group Separator
             txtDecimalSeparator.Text =
-                System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToString();
+                CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
             txtGroupSeparator.Text =
-                System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator.ToString();
+                CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator;
         }
 
         private void txtDecimalSeparator_TextChanged(object sender, EventArgs e)
