@@ -33,7 +33,7 @@ namespace AddItUp
             this.btnSwitch = new System.Windows.Forms.Button();
             this.txtResultFraction = new System.Windows.Forms.TextBox();
             this.lblResultFraction = new System.Windows.Forms.Label();
-            this.richTextBox2 = new System.Windows.Forms.RichTextBox();
+            this.rtbMessages = new System.Windows.Forms.RichTextBox();
             this.lblErrorMessage = new System.Windows.Forms.Label();
             this.txtResultInteger = new System.Windows.Forms.TextBox();
             this.lblResultInteger = new System.Windows.Forms.Label();
@@ -43,7 +43,7 @@ namespace AddItUp
             this.txtGroupSeparator = new System.Windows.Forms.TextBox();
             this.lblDecimalSeparator = new System.Windows.Forms.Label();
             this.txtDecimalSeparator = new System.Windows.Forms.TextBox();
-            this.richTextBox1 = new System.Windows.Forms.RichTextBox();
+            this.rtbInput = new System.Windows.Forms.RichTextBox();
             this.pnlMain.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -64,7 +64,7 @@ namespace AddItUp
             this.pnlMain.Controls.Add(this.btnSwitch);
             this.pnlMain.Controls.Add(this.txtResultFraction);
             this.pnlMain.Controls.Add(this.lblResultFraction);
-            this.pnlMain.Controls.Add(this.richTextBox2);
+            this.pnlMain.Controls.Add(this.rtbMessages);
             this.pnlMain.Controls.Add(this.lblErrorMessage);
             this.pnlMain.Controls.Add(this.txtResultInteger);
             this.pnlMain.Controls.Add(this.lblResultInteger);
@@ -74,7 +74,7 @@ namespace AddItUp
             this.pnlMain.Controls.Add(this.txtGroupSeparator);
             this.pnlMain.Controls.Add(this.lblDecimalSeparator);
             this.pnlMain.Controls.Add(this.txtDecimalSeparator);
-            this.pnlMain.Controls.Add(this.richTextBox1);
+            this.pnlMain.Controls.Add(this.rtbInput);
             this.pnlMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlMain.Location = new System.Drawing.Point(0, 0);
             this.pnlMain.Name = "pnlMain";
@@ -258,13 +258,13 @@ namespace AddItUp
             this.lblResultFraction.TabIndex = 12;
             this.lblResultFraction.Text = "Result Fraction (Double - less precision)";
             // 
-            // richTextBox2
+            // rtbMessages
             // 
-            this.richTextBox2.Location = new System.Drawing.Point(15, 367);
-            this.richTextBox2.Name = "richTextBox2";
-            this.richTextBox2.Size = new System.Drawing.Size(402, 57);
-            this.richTextBox2.TabIndex = 11;
-            this.richTextBox2.Text = "";
+            this.rtbMessages.Location = new System.Drawing.Point(15, 367);
+            this.rtbMessages.Name = "rtbMessages";
+            this.rtbMessages.Size = new System.Drawing.Size(402, 57);
+            this.rtbMessages.TabIndex = 11;
+            this.rtbMessages.Text = "";
             // 
             // lblErrorMessage
             // 
@@ -341,14 +341,14 @@ namespace AddItUp
             this.txtDecimalSeparator.TabIndex = 1;
             this.txtDecimalSeparator.TextChanged += new System.EventHandler(this.txtDecimalSeparator_TextChanged);
             // 
-            // richTextBox1
+            // rtbInput
             // 
-            this.richTextBox1.Location = new System.Drawing.Point(15, 58);
-            this.richTextBox1.Name = "richTextBox1";
-            this.richTextBox1.Size = new System.Drawing.Size(203, 269);
-            this.richTextBox1.TabIndex = 0;
-            this.richTextBox1.Text = "";
-            this.richTextBox1.TextChanged += new System.EventHandler(this.richTextBox1_TextChanged);
+            this.rtbInput.Location = new System.Drawing.Point(15, 58);
+            this.rtbInput.Name = "rtbInput";
+            this.rtbInput.Size = new System.Drawing.Size(203, 269);
+            this.rtbInput.TabIndex = 0;
+            this.rtbInput.Text = "";
+            this.rtbInput.TextChanged += new System.EventHandler(this.rtbInput_TextChanged);
             // 
             // frmMain
             // 
@@ -369,7 +369,7 @@ namespace AddItUp
         }
 
         private System.Windows.Forms.Panel pnlMain;
-        private System.Windows.Forms.RichTextBox richTextBox1;
+        private System.Windows.Forms.RichTextBox rtbInput;
         private System.Windows.Forms.Label lblDecimalSeparator;
         private System.Windows.Forms.TextBox txtDecimalSeparator;
         private System.Windows.Forms.Label lblGroupSeparator;
@@ -379,7 +379,7 @@ namespace AddItUp
         private System.Windows.Forms.TextBox txtResultInteger;
         private System.Windows.Forms.Label lblResultInteger;
         private System.Windows.Forms.Label lblErrorMessage;
-        private System.Windows.Forms.RichTextBox richTextBox2;
+        private System.Windows.Forms.RichTextBox rtbMessages;
         private System.Windows.Forms.TextBox txtResultFraction;
         private System.Windows.Forms.Label lblResultFraction;
         private System.Windows.Forms.Button btnSwitch;

@@ -12,7 +12,7 @@ namespace AddItUp
             InitializeComponent();
         }
 
-        private void richTextBox1_TextChanged(object sender, EventArgs e)
+        private void rtbInput_TextChanged(object sender, EventArgs e)
         {
             SumEverything();
         }
@@ -25,7 +25,7 @@ namespace AddItUp
         {
             try
             {
-                var lines = richTextBox1.Lines;
+                var lines = rtbInput.Lines;
 
                 double runningTotalDouble = 0;
                 Decimal runningTotalDecimal = 0;
@@ -101,8 +101,8 @@ namespace AddItUp
                 try { txtResultInteger.Text = Convert.ToInt64(Math.Floor(runningTotalDouble)).ToString(); }
                 catch { txtResultInteger.Text = "Too big to calculate!"; }
 
-                richTextBox2.ForeColor = Color.Red;
-                richTextBox2.Text = myErrors;
+                rtbMessages.ForeColor = Color.Red;
+                rtbMessages.Text = myErrors;
 
                 // Floor rounds down, so 12.75 gives a fraction of 0.75, while -2.5 floors to -3
                 // and gives 0.5.
@@ -115,7 +115,7 @@ namespace AddItUp
             catch (Exception ex)
             {
                 MessageBox.Show("There was an error while trying to sum the numbers." + ex.Message);
-                richTextBox2.Text = "There was an error while trying to sum the numbers." + ex.Message;
+                rtbMessages.Text = "There was an error while trying to sum the numbers." + ex.Message;
             }
         }
 
@@ -148,7 +148,7 @@ namespace AddItUp
                 // Clipboard.SetText throws on an empty string or when the clipboard cannot be
                 // opened, and the catch reports either.
                 Clipboard.SetText(txtResult.Text);
-                richTextBox2.Text = "Copied result to Clipboard" + Environment.NewLine;
+                rtbMessages.Text = "Copied result to Clipboard" + Environment.NewLine;
             }
             catch (Exception ex)
             {
@@ -161,7 +161,7 @@ namespace AddItUp
             try
             {
                 Clipboard.SetText(txtResultInteger.Text);
-                richTextBox2.Text = "Copied integer result to Clipboard" + Environment.NewLine;
+                rtbMessages.Text = "Copied integer result to Clipboard" + Environment.NewLine;
             }
             catch (Exception ex)
             {
@@ -174,7 +174,7 @@ namespace AddItUp
             try
             {
                 Clipboard.SetText(txtResultFraction.Text);
-                richTextBox2.Text = "Copied fractional result to Clipboard" + Environment.NewLine;
+                rtbMessages.Text = "Copied fractional result to Clipboard" + Environment.NewLine;
             }
             catch (Exception ex)
             {
@@ -186,7 +186,7 @@ namespace AddItUp
         {
             try
             {
-                richTextBox2.Text = string.Empty;
+                rtbMessages.Text = string.Empty;
             }
             catch
             {
@@ -197,7 +197,7 @@ namespace AddItUp
         {
             try
             {
-                richTextBox1.Text = string.Empty;
+                rtbInput.Text = string.Empty;
             }
             catch
             {
@@ -225,7 +225,7 @@ namespace AddItUp
             try
             {
                 Clipboard.SetText(txtResultDecimal.Text);
-                richTextBox2.Text = "Copied result to Clipboard" + Environment.NewLine;
+                rtbMessages.Text = "Copied result to Clipboard" + Environment.NewLine;
             }
             catch (Exception ex)
             {
@@ -238,7 +238,7 @@ namespace AddItUp
             try
             {
                 Clipboard.SetText(txtResultFractionDecimal.Text);
-                richTextBox2.Text = "Copied fractional result to Clipboard" + Environment.NewLine;
+                rtbMessages.Text = "Copied fractional result to Clipboard" + Environment.NewLine;
             }
             catch (Exception ex)
             {

@@ -60,16 +60,16 @@ namespace AddItUp.Tests
         public void InputIsSummedAndBadLinesAreReported()
         {
             Open();
-            Type("richTextBox1", "1.5\n\n2.25\nabc\n3\n1e1");
+            Type("rtbInput", "1.5\n\n2.25\nabc\n3\n1e1");
             Assert.Equal("16.75", Text("txtResult"));
             Assert.Equal("16.75", Text("txtResultDecimal"));
             Assert.Equal("16", Text("txtResultInteger"));
             Assert.Equal("0.75", Text("txtResultFraction"));
             Assert.Equal("0.75", Text("txtResultFractionDecimal"));
-            Assert.EndsWith(" on line 4" + Environment.NewLine, Text("richTextBox2"));
+            Assert.EndsWith(" on line 4" + Environment.NewLine, Text("rtbMessages"));
 
-            Type("richTextBox1", "1e30");
-            Assert.EndsWith(" on line 1" + Environment.NewLine, Text("richTextBox2"));
+            Type("rtbInput", "1e30");
+            Assert.EndsWith(" on line 1" + Environment.NewLine, Text("rtbMessages"));
         }
 
         [Fact]
@@ -78,7 +78,7 @@ namespace AddItUp.Tests
             Open();
             Type("txtDecimalSeparator", ",");
             Type("txtGroupSeparator", ".");
-            Type("richTextBox1", "1.234,5");
+            Type("rtbInput", "1.234,5");
             Assert.Equal("1234.5", Text("txtResult"));
             Assert.Equal("1234.5", Text("txtResultDecimal"));
 
@@ -89,7 +89,7 @@ namespace AddItUp.Tests
 
             Type("txtDecimalSeparator", "");
             Type("txtGroupSeparator", "");
-            Type("richTextBox1", "1,234.5");
+            Type("rtbInput", "1,234.5");
             Assert.Equal("1234.5", Text("txtResult"));
         }
 
@@ -97,7 +97,7 @@ namespace AddItUp.Tests
         public void EachCopyButtonCopiesItsBox()
         {
             Open();
-            Type("richTextBox1", "12.5");
+            Type("rtbInput", "12.5");
             var copies = new[]
             {
                 new[] { "btnCopyResult", "txtResult", "Copied result to Clipboard" },
@@ -111,7 +111,7 @@ namespace AddItUp.Tests
                 Clipboard.Clear();
                 Click(copy[0]);
                 Assert.Equal(Text(copy[1]), Clipboard.GetText());
-                Assert.Equal(copy[2] + Environment.NewLine, Text("richTextBox2"));
+                Assert.Equal(copy[2] + Environment.NewLine, Text("rtbMessages"));
             }
 
             // An empty box cannot be copied, and each button says so in a message box.
@@ -138,27 +138,27 @@ namespace AddItUp.Tests
         public void ClearButtonsEmptyInputAndMessages()
         {
             Open();
-            Type("richTextBox1", "5.5\nabc");
+            Type("rtbInput", "5.5\nabc");
             Click("btnClearInput");
-            Assert.Equal("", Text("richTextBox1"));
+            Assert.Equal("", Text("rtbInput"));
             Assert.Equal("0", Text("txtResult"));
             Assert.Equal("0", Text("txtResultInteger"));
 
-            Type("richTextBox2", "note");
+            Type("rtbMessages", "note");
             Click("btnClearMessages");
-            Assert.Equal("", Text("richTextBox2"));
+            Assert.Equal("", Text("rtbMessages"));
         }
 
         [Fact]
         public void TotalsBeyondInt64AndNegativeTotals()
         {
             Open();
-            Type("richTextBox1", "100000000000000000000");
+            Type("rtbInput", "100000000000000000000");
             Assert.Equal("Too big to calculate!", Text("txtResultInteger"));
             Assert.Equal("Too big to calculate!", Text("txtResultFraction"));
             Assert.Equal("Too big to calculate!", Text("txtResultFractionDecimal"));
 
-            Type("richTextBox1", "-2.5");
+            Type("rtbInput", "-2.5");
             Assert.Equal("-3", Text("txtResultInteger"));
             Assert.Equal("0.5", Text("txtResultFraction"));
             Assert.Equal("0.5", Text("txtResultFractionDecimal"));
